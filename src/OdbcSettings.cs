@@ -45,7 +45,7 @@ namespace Obroren
             if (File.Exists(strConfigFile))
             {
                 XDocument xmlDoc = XDocument.Load(strConfigFile);
-                var vendors = from env in xmlDoc.Descendants("odbc")
+                var environments = from env in xmlDoc.Descendants("odbc")
                               select new
                               {
                                   // Every <odbc> element needs a name attribute; a missing one
@@ -53,7 +53,7 @@ namespace Obroren
                                   // is filling.
                                   name = env.Attribute("name").Value
                               };
-                foreach (var environment in vendors){
+                foreach (var environment in environments){
                     Env_CB.Items.Add(environment.name.ToString());
                 }
                 if (Env_CB.Items.Count > 0)
