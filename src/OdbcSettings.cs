@@ -28,8 +28,7 @@ namespace Obroren
         //Set the program path and get config file
         private void defaults()
         {
-            bool is64Bit = Environment.Is64BitOperatingSystem;
-            if (is64Bit)
+            if (Environment.Is64BitOperatingSystem)
             {
                 strProgPath = @"C:\Program Files (x86)\";
             }
@@ -54,7 +53,7 @@ namespace Obroren
                                   name = env.Attribute("name").Value
                               };
                 foreach (var environment in environments){
-                    Env_CB.Items.Add(environment.name.ToString());
+                    Env_CB.Items.Add(environment.name);
                 }
                 if (Env_CB.Items.Count > 0)
                 {
